@@ -39,9 +39,9 @@ namespace WMPLib
         
         public string CurrentMediaDuration => NotImplemented;
         
-        public string CurrentTrackMetaData { get; private set; } = "";
+        public string CurrentTrackMetaData => AVTransportURIMetaData;
         
-        public string CurrentTrackURI { get; private set; } = "";
+        public string CurrentTrackURI => AVTransportURI;
         
         public string AVTransportURI { get; private set; } = "";
         
@@ -53,7 +53,7 @@ namespace WMPLib
         
         public string RelativeTimePosition { get; private set; } = StartPosition;
         
-        public string AbsoluteTimePosition { get; private set; } = StartPosition;
+        public string AbsoluteTimePosition => RelativeTimePosition;
         
         public int RelativeCounterPosition => int.MaxValue;
         
@@ -79,9 +79,9 @@ namespace WMPLib
         private bool MediaLoaded => NumberOfTracks != 0;
         
         public void SetAVTransportURI(object punkRemoteEndpointInfo, uint ulInstanceID, string bstrCurrentURI, string bstrCurrentURIMetaData) {
-            AVTransportURI = CurrentTrackURI = bstrCurrentURI;
-            AVTransportURIMetaData = CurrentTrackMetaData = bstrCurrentURIMetaData;
-            RelativeTimePosition = AbsoluteTimePosition = StartPosition;
+            AVTransportURI = bstrCurrentURI;
+            AVTransportURIMetaData = bstrCurrentURIMetaData;
+            RelativeTimePosition = StartPosition;
             bool loaded = !string.IsNullOrEmpty(bstrCurrentURI);
             NumberOfTracks = CurrentTrack = loaded ? 1u : 0u;
             TransportState = loaded ? "STOPPED" : "NO_MEDIA_PRESENT";
@@ -130,7 +130,7 @@ namespace WMPLib
         public void stop(uint ulInstanceID) {
             if (MediaLoaded) {
                 TransportState = "STOPPED";
-                RelativeTimePosition = AbsoluteTimePosition = StartPosition;
+                RelativeTimePosition = StartPosition;
             }
         }
         
@@ -152,7 +152,7 @@ namespace WMPLib
                 A_ARG_TYPE_SeekMode = bstrUnit;
                 A_ARG_TYPE_SeekTarget = bstrTarget;
                 if (bstrUnit == "REL_TIME" || bstrUnit == "ABS_TIME") {
-                    RelativeTimePosition = AbsoluteTimePosition = bstrTarget;
+                    RelativeTimePosition = bstrTarget;
                 }
             }
         }
